@@ -189,9 +189,9 @@ namespace RaldaRo.DBaseQuery
                 case DataBaseType.ORACLE:
                     this.txtOraclePassword.Text = this.dbProperties.Password;
                     this.txtOracleUserID.Text = this.dbProperties.UserID;
-                    this.txtOracleDBname.Text = this.dbProperties.InitialCatalog;
+                    this.txtOracleDBname.Text = this.dbProperties.ServerName;
                     this.cbxIntegratedSecurity.Checked = this.dbProperties.IntegratedSecurity;
-                    this.TabControl1.SelectedIndex = 0;
+                    this.TabControl1.SelectedIndex = 2;
                     break;
 
                 case DataBaseType.SQLSERVER:
@@ -268,6 +268,7 @@ namespace RaldaRo.DBaseQuery
                 this.dbProperties.InitialCatalog = this.txtSqlServerInitialCat.Text;
                 this.dbProperties.IntegratedSecurity = this.cbxIntegratedSecurity.Checked;
                 this.dbProperties.Save();
+                this.dr = DialogResult.OK;
             }
             catch (Exception exception)
             {
@@ -476,7 +477,7 @@ namespace RaldaRo.DBaseQuery
                 string temppath = dialog.FileName;
                 // Keeps only the folder part of the chosen path as the next InitialDirectory. For
                 // example "C:\data\labels.mdb" gives "C:\data".
-                int index = temppath.LastIndexOf('\\');
+                int index = temppath.LastIndexOf(Path.DirectorySeparatorChar);
                 temppath = temppath.Substring(0, index);
 
                 DBQuery.Properties.Settings.Default.accessPath = temppath;
@@ -493,6 +494,7 @@ namespace RaldaRo.DBaseQuery
                 this.dbProperties.UserID = this.txtOracleUserID.Text;
                 this.dbProperties.ServerName = this.txtOracleDBname.Text;
                 this.dbProperties.Save();
+                this.dr = DialogResult.OK;
                 if (this.dbProperties.ConnString != string.Empty)
                 {
                     using (OleDbConnection connection = new OleDbConnection(this.dbProperties.ConnString))
@@ -667,7 +669,7 @@ namespace RaldaRo.DBaseQuery
                 this.txtExcelDBname.Text = dialog.FileName;
 
                 string temppath = dialog.FileName;
-                int index = temppath.LastIndexOf('\\');
+                int index = temppath.LastIndexOf(Path.DirectorySeparatorChar);
                 temppath = temppath.Substring(0, index);
 
                 DBQuery.Properties.Settings.Default.excelPath = temppath;
@@ -912,7 +914,7 @@ namespace RaldaRo.DBaseQuery
                 // The folder is taken from the final name, so after a bracket rename it is still
                 // the folder of the original file.
                 string temppath = dialog.FileName;
-                int index = temppath.LastIndexOf('\\');
+                int index = temppath.LastIndexOf(Path.DirectorySeparatorChar);
                 temppath = temppath.Substring(0, index);
 
                 DBQuery.Properties.Settings.Default.textPath = temppath;
@@ -1008,7 +1010,7 @@ namespace RaldaRo.DBaseQuery
                 this.txtDbfname.Text = dialog.FileName;
 
                 string temppath = dialog.FileName;
-                int index = temppath.LastIndexOf('\\');
+                int index = temppath.LastIndexOf(Path.DirectorySeparatorChar);
                 temppath = temppath.Substring(0, index);
 
                 DBQuery.Properties.Settings.Default.dbfPath = temppath;
@@ -1118,9 +1120,19 @@ namespace RaldaRo.DBaseQuery
             this.Enabled = true;
         }
 
+        /// <summary>
+        /// Offers the download page of the OLE DB provider for Access and Excel files.
+        /// </summary>
         private void Ask_Oledb_Download()
         {
+            if (MessageBox.Show("The OLE DB provider may be missing. Open the download page of the Access Database Engine?",
+                "Connection Error", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                System.Diagnostics.Process.Start(OledbDownloadUrl);
+            }
         }
+
+        internal const string OledbDownloadUrl = "https://www.microsoft.com/en-us/download/details.aspx?id=54920";
 
         #region Dispose
         /// <summary>

@@ -390,7 +390,7 @@ namespace RaldaRo.DBaseQuery
             string sOrderByClause = BuildOrderByClause();
             if (sOrderByClause.Length > 0)
             {
-                sqlStatement.AppendFormat("\r\nORDER BY\r\n\t `{0}`", sOrderByClause);
+                sqlStatement.AppendFormat("\r\nORDER BY\r\n\t{0}", sOrderByClause);
             }
 
             // Oracle statements are sent without the trailing semicolon.
@@ -1953,7 +1953,7 @@ namespace RaldaRo.DBaseQuery
 
         private void LinkLbl_OLEDB_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-
+            System.Diagnostics.Process.Start(frmConnect.OledbDownloadUrl);
         }
 
         #endregion func

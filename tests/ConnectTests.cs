@@ -18,12 +18,12 @@ namespace DBQuery.Tests
             PrintJob job = new PrintJob();
             dbProperty db = new dbProperty(job.Label);
             frmConnect frm = new frmConnect(db);
-            var said = Modal.Run(() => frm.ShowDialog(), f =>
+            var said = Modal.Run(() => frm.ShowDialog(), Modal.On<frmConnect>(f =>
             {
                 Modal.Get<TextBox>(f, "txtTextname").Text = file;
                 Modal.Get<ComboBox>(f, "langsetDelimeter").SelectedIndex = 1;
                 Modal.Handle(f, "btnTextOK_Click");
-            });
+            }));
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.TEXT, job.Label.DataBaseFormat);
             Assert.Equal("Delimited(;)", job.Label.DataBaseDelimiter);

@@ -13,20 +13,39 @@ namespace DBQuery.Tests
     /// </summary>
     internal static class Modal
     {
-        public static List<string> Run(Action show, params Action<Form>[] answers)
+        public static List<string> Run(Action show, params Answer[] answers)
         {
             List<string> said = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+            List<Answer> pending = answers.ToList();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
                 {
-                    object text = Field(form, "msgbox_text");
-                    said.Add(text != null ? text.ToString() : form.Text);
-                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Click("Cancel");
-                    form.BeginInvoke(new Action(() => answer(form)));
+                    bool box = form.GetType().Assembly != typeof(RaldaRo.DBaseQuery.dbProperty).Assembly;
+                    Answer answer = pending.FirstOrDefault(a => box ? a.Form == null : a.Form == form.GetType());
+                    if (answer == null && !box)
+                    {
+                        continue;
+                    }
+                    seen.Add(form);
+                    pending.Remove(answer);
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        // A form answers only once nothing has opened over it.
+                        if (Application.OpenForms.Cast<Form>().Last(f => f.Visible) != form)
+                        {
+                            seen.Remove(form);
+                            pending.Insert(0, answer);
+                            return;
+                        }
+                        if (box)
+                        {
+                            said.Add((Field(form, "msgbox_text") ?? form.Text).ToString());
+                        }
+                        (answer ?? Click("Cancel")).Act(form);
+                    }));
                 }
             };
             timer.Start();
@@ -41,37 +60,53 @@ namespace DBQuery.Tests
             return said;
         }
 
+        public static Answer On<T>(Action<T> act)
+            where T : Form
+        {
+            return new Answer { Form = typeof(T), Act = f => act((T)f) };
+        }
+
         /// <summary>
         /// Presses the box's button of that text, or closes the box with that result.
         /// </summary>
-        public static Action<Form> Click(string button)
+        public static Answer Click(string button)
         {
-            return form =>
+            return new Answer
             {
-                Button found = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
-                if (found != null)
+                Act = form =>
                 {
-                    found.PerformClick();
-                }
-                else
-                {
-                    form.DialogResult = (DialogResult)Enum.Parse(typeof(DialogResult), button);
-                }
+                    Button found = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                    if (found != null)
+                    {
+                        found.PerformClick();
+                    }
+                    else
+                    {
+                        form.DialogResult = (DialogResult)Enum.Parse(typeof(DialogResult), button);
+                    }
+                },
             };
         }
 
         /// <summary>
         /// Answers a file dialog with that path.
         /// </summary>
-        public static Action<Form> File(string path)
+        public static Answer File(string path)
         {
-            return form =>
+            return new Answer
             {
-                ComboBox name = All(form).OfType<ComboBox>().First(c => c.Name == "fileNameComboBox" || c.Parent == form);
-                name.Text = path;
-                Click("Open")(form);
-                Click("Save")(form);
+                Act = form =>
+                {
+                    All(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    All(form).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                },
             };
+        }
+
+        internal sealed class Answer
+        {
+            public Type Form;
+            public Action<Form> Act;
         }
 
         public static IEnumerable<Control> All(Control control)

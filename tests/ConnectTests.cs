@@ -1,5 +1,6 @@
 namespace DBQuery.Tests
 {
+    using System;
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
@@ -20,10 +21,10 @@ namespace DBQuery.Tests
             this.db = new dbProperty(this.job.Label);
         }
 
-        private frmConnect Show(params Modal.Answer[] answers)
+        private frmConnect Show(Action<Form> drive, params Modal.Answer[] answers)
         {
             frmConnect frm = new frmConnect(this.db);
-            this.Said = Modal.Run(() => frm.ShowDialog(), answers);
+            this.Said = Modal.Show(frm, drive, answers);
             return frm;
         }
 
@@ -32,7 +33,7 @@ namespace DBQuery.Tests
         [Fact]
         public void SqlServerTestAndOkConnectToTheServer()
         {
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtSqlServerDBName").Text = Sources.Server;
                 Modal.Get<TextBoxX>(f, "txtSqlServerInitialCat").Text = "labels";
@@ -40,7 +41,7 @@ namespace DBQuery.Tests
                 Modal.Get<TextBoxX>(f, "txtSqlServerPassword").Text = "labels-pw";
                 Modal.Handle(f, "btnSqlServerTest_Click");
                 Modal.Handle(f, "btnSqlServerOK_Click");
-            }), Modal.Click("OK"));
+            }, Modal.Click("OK"));
             Assert.Equal(new[] { "Connection Attempt Successful." }, this.Said);
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.SQLSERVER, this.job.Label.DataBaseFormat);
@@ -52,14 +53,14 @@ namespace DBQuery.Tests
         {
             this.db.DataBaseFormat = DataBaseType.TEXT;
             this.db.InitialCatalog = "kept.csv";
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtSqlServerDBName").Text = Sources.Server;
                 Modal.Get<TextBoxX>(f, "txtSqlServerUserID").Text = "labels";
                 Modal.Get<TextBoxX>(f, "txtSqlServerPassword").Text = "wrong";
                 Modal.Handle(f, "btnSqlServerTest_Click");
                 Modal.Handle(f, "btnSQLserverCancel_Click");
-            }), Modal.Click("OK"), Modal.Click("No"));
+            }, Modal.Click("OK"), Modal.Click("No"));
             Assert.Contains("Access denied", this.Said[0]);
             Assert.Equal(DataBaseType.TEXT, this.db.DataBaseFormat);
             Assert.Equal("kept.csv", this.db.InitialCatalog);
@@ -69,7 +70,7 @@ namespace DBQuery.Tests
         [Fact]
         public void IntegratedSecurityClearsAndLocksTheAccount()
         {
-            this.Show(Modal.On<frmConnect>(f =>
+            this.Show(f =>
             {
                 TextBoxX user = Modal.Get<TextBoxX>(f, "txtSqlServerUserID");
                 user.Text = "someone";
@@ -80,20 +81,20 @@ namespace DBQuery.Tests
                 Modal.Get<CheckBoxX>(f, "cbxIntegratedSecurity").Checked = false;
                 Assert.True(user.Enabled);
                 f.Dispose();
-            }));
+            });
         }
 
         [Fact]
         public void OracleOkConnectsToTheUsersSchema()
         {
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtOracleDBname").Text = Sources.Server;
                 Modal.Get<TextBoxX>(f, "txtOracleUserID").Text = "labels";
                 Modal.Get<TextBoxX>(f, "txtOraclePassword").Text = "labels-pw";
                 Modal.Handle(f, "btnOracleTest_Click");
                 Modal.Handle(f, "btnOracleOK_Click");
-            }), Modal.Click("OK"));
+            }, Modal.Click("OK"));
             Assert.Equal(new[] { "Connection attempt successful." }, this.Said);
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.ORACLE, this.job.Label.DataBaseFormat);
@@ -104,13 +105,13 @@ namespace DBQuery.Tests
         public void AccessBrowseTestAndOkSaveTheDatabase()
         {
             string file = Sources.Access(".mdb");
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Handle(f, "btnBrowse_Click");
                 Assert.Equal(file, Modal.Get<TextBoxX>(f, "txtAccessDBname").Text);
                 Modal.Handle(f, "btnAccessTest_Click");
                 Modal.Handle(f, "btnAccessOK_Click");
-            }), Modal.File(file), Modal.Click("OK"));
+            }, Modal.File(file), Modal.Click("OK"));
             Assert.Equal(new[] { "Access connection test successful" }, this.Said.GetRange(1, 1));
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.ACCESS_RUNTIME, this.job.Label.DataBaseFormat);
@@ -121,7 +122,7 @@ namespace DBQuery.Tests
         public void AccessAccdbUsesAceAndAMissingFileKeepsTheDialogOpen()
         {
             string file = Sources.Access(".accdb");
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 TextBoxX name = Modal.Get<TextBoxX>(f, "txtAccessDBname");
                 name.Text = file + ".missing";
@@ -130,7 +131,7 @@ namespace DBQuery.Tests
                 Modal.Handle(f, "btnAccessTest_Click");
                 name.Text = file;
                 Modal.Handle(f, "btnAccessOK_Click");
-            }), Modal.Click("OK"), Modal.Click("No"));
+            }, Modal.Click("OK"), Modal.Click("No"));
             Assert.StartsWith("Could not find file", this.Said[0]);
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.ACCESS_ACEOLEDB, this.job.Label.DataBaseFormat);
@@ -140,13 +141,13 @@ namespace DBQuery.Tests
         public void ExcelOkSavesTheWorkbookAndTheNoHeaderBox()
         {
             string file = Sources.Xlsx(new[] { "Code", "Qty" }, new[] { "A1", "5" });
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtExcelDBname").Text = file;
                 Modal.Get<CheckBoxX>(f, "Chk_NoHeader_Excel").Checked = true;
                 Modal.Handle(f, "btnExcelTest_Click");
                 Modal.Handle(f, "btnExcelOK_Click");
-            }), Modal.Click("OK"));
+            }, Modal.Click("OK"));
             Assert.Equal(new[] { "Excel connection test successful" }, this.Said);
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.EXCEL07, this.job.Label.DataBaseFormat);
@@ -157,13 +158,13 @@ namespace DBQuery.Tests
         public void TextTabOkSavesTheSourceAndWritesSchemaIni()
         {
             string file = Sources.Csv("Code;Qty\nA1;5\n");
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtTextname").Text = file;
                 Modal.Get<ComboBoxEx>(f, "langsetDelimeter").SelectedIndex = 1;
                 Modal.Get<CheckBoxX>(f, "Chk_VerbatimMode").Checked = true;
                 Modal.Handle(f, "btnTextOK_Click");
-            }));
+            });
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.TEXT, this.job.Label.DataBaseFormat);
             Assert.Equal("Delimited(;)", this.job.Label.DataBaseDelimiter);
@@ -178,7 +179,7 @@ namespace DBQuery.Tests
         {
             string file = Sources.Csv();
             File.WriteAllText(Path.Combine(Path.GetDirectoryName(file), "schema.ini"), "[items.csv]\nCharacterSet=nonsense\n");
-            this.Show(Modal.On<frmConnect>(f =>
+            this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtTextname").Text = file;
                 Modal.Get<CheckBoxX>(f, "Chk_VerbatimMode").Checked = true;
@@ -186,7 +187,7 @@ namespace DBQuery.Tests
                 Modal.Get<TextBoxX>(f, "txtTextname").Text = file + ".missing";
                 Modal.Handle(f, "btnTextTest_Click");
                 Modal.Handle(f, "btnTextCancel_Click");
-            }), Modal.Click("OK"), Modal.Click("OK"), Modal.Click("No"));
+            }, Modal.Click("OK"), Modal.Click("OK"), Modal.Click("No"));
             Assert.Equal("Text connection test successful", this.Said[0]);
             Assert.Contains("items.csv.missing", this.Said[1]);
             Assert.Equal("VerbatimMode", this.db.ServerName);
@@ -197,16 +198,16 @@ namespace DBQuery.Tests
         public void DbaseOkSavesTheFileAndCancelClosesWithCancel()
         {
             string file = Sources.Dbf(Modal.TempFolder(), "stock.dbf", new[] { "CODE" }, new[] { "A1" });
-            frmConnect frm = this.Show(Modal.On<frmConnect>(f =>
+            frmConnect frm = this.Show(f =>
             {
                 Modal.Get<TextBoxX>(f, "txtDbfname").Text = file;
                 Modal.Handle(f, "btnDbfTest_Click");
                 Modal.Handle(f, "btnDbfOK_Click");
-            }), Modal.Click("OK"));
+            }, Modal.Click("OK"));
             Assert.Equal(new[] { "Dbf connection test successful" }, this.Said);
             Assert.Equal(DialogResult.OK, frm.dr);
             Assert.Equal(DataBaseType.DBASEFF, this.job.Label.DataBaseFormat);
-            frm = this.Show(Modal.On<frmConnect>(f => Modal.Handle(f, "btnDbfCancel_Click")));
+            frm = this.Show(f => Modal.Handle(f, "btnDbfCancel_Click"));
             Assert.Equal(DialogResult.Cancel, frm.dr);
         }
 

@@ -8,12 +8,38 @@ namespace DBQuery.Tests
     using System.Windows.Forms;
 
     /// <summary>
-    /// Shows a dialog as the host does and answers each modal box, file dialog or form that opens
-    /// on top of it, in order; what each box said is returned. Boxes left unanswered get Cancel.
+    /// Shows a dialog as the host does, drives it once it is shown, and answers each modal box,
+    /// file dialog or form that opens on top of it, in order; what each box said is returned.
+    /// Boxes left unanswered get Cancel.
     /// </summary>
     internal static class Modal
     {
-        public static List<string> Run(Action show, params Answer[] answers)
+        private static Exception failure;
+
+        public static List<string> Show(Form dialog, Action<Form> drive, params Answer[] answers)
+        {
+            failure = null;
+            dialog.Shown += (sender, e) => dialog.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    drive(dialog);
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                    dialog.Dispose();
+                }
+            }));
+            List<string> said = Run(() => dialog.ShowDialog(), answers);
+            if (failure != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            }
+            return said;
+        }
+
+        private static List<string> Run(Action show, params Answer[] answers)
         {
             List<string> said = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -37,14 +63,25 @@ namespace DBQuery.Tests
                         if (Application.OpenForms.Cast<Form>().Last(f => f.Visible) != form)
                         {
                             seen.Remove(form);
-                            pending.Insert(0, answer);
+                            if (answer != null)
+                            {
+                                pending.Insert(0, answer);
+                            }
                             return;
                         }
                         if (box)
                         {
                             said.Add((Field(form, "msgbox_text") ?? form.Text).ToString());
                         }
-                        (answer ?? Click("Cancel")).Act(form);
+                        try
+                        {
+                            (answer ?? Click("Cancel")).Act(form);
+                        }
+                        catch (Exception exception)
+                        {
+                            failure = exception;
+                            form.Dispose();
+                        }
                     }));
                 }
             };

@@ -1137,10 +1137,15 @@ namespace RaldaRo.DBaseQuery
         #region Dispose
         /// <summary>
         /// Releases designer components before the base form. OK and Cancel handlers reach here
-        /// through Dispose() to close the dialog.
+        /// through Dispose() to close the dialog; a dialog still shown modally is closed first, so
+        /// that the form that opened it is enabled again.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.Modal)
+            {
+                this.Close();
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();

@@ -809,9 +809,9 @@ namespace RaldaRo.DBaseQuery
                             String[] sSubElements = sWhereElement[i].Trim().Split(sDelimiters2, StringSplitOptions.None);
                             if (i == 0)
                             {
-                                // Backticks from MySQL/MariaDB output are trimmed off before the
-                                // field name is looked up.
-                                cmbbxfield1.SelectedIndex = cmbbxfield1.FindStringExact(sSubElements[0].Trim(new char[] { '`' }));
+                                // Backticks from MySQL/MariaDB output and a text source's
+                                // brackets are trimmed off before the field name is looked up.
+                                cmbbxfield1.SelectedIndex = cmbbxfield1.FindStringExact(sSubElements[0].Trim(new char[] { '`', '[', ']' }));
                                 // The operator is recovered as the text between the field and the
                                 // value. For "`Qty` >= 5" that is " >= ", which is trimmed to
                                 // ">=".
@@ -1197,8 +1197,9 @@ namespace RaldaRo.DBaseQuery
                     {
                         try
                         {
-                            // Clearing the grid's columns lets them be generated again from the
-                            // new table.
+                            // Unbinding the grid and clearing its columns lets them be generated
+                            // again from the new table.
+                            dataGridView1.DataSource = null;
                             dataGridView1.Columns.Clear();
                           
                             myConnection.Open();
@@ -2675,6 +2676,7 @@ namespace RaldaRo.DBaseQuery
             // 
             this.cmbbxend2.DisplayMember = "Text";
             this.cmbbxend2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbbxend2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             resources.ApplyResources(this.cmbbxend2, "cmbbxend2");
             this.cmbbxend2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.cmbbxend2.FormattingEnabled = true;

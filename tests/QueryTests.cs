@@ -71,8 +71,10 @@ namespace DBQuery.Tests
         {
             string file = Sources.Csv();
             List<string> tables = null, fields = null;
+            bool enabled = false;
             this.Show(new PrintJob(), f =>
             {
+                enabled = f.Enabled;
                 tables = Items(f, "lstTables");
                 fields = Items(f, "lstFields");
                 Modal.Handle(f, "Cancel_Click");
@@ -81,6 +83,7 @@ namespace DBQuery.Tests
                 Modal.Get<TextBoxX>(c, "txtTextname").Text = file;
                 Modal.Handle(c, "btnTextOK_Click");
             }));
+            Assert.True(enabled);
             Assert.Equal(new[] { "items#csv" }, tables);
             Assert.Equal(new[] { "Code", "Name", "Qty" }, fields);
             Assert.Equal(DataBaseType.TEXT, this.job.Label.DataBaseFormat);
@@ -99,6 +102,7 @@ namespace DBQuery.Tests
         public void ConditionsAndSortOfATextSourceSelectTheirRows()
         {
             DataTable shown = null;
+            List<string> again = null;
             frmDataDisplay frm = this.Show(Sources.Job(DataBaseType.TEXT, Sources.Csv()), f =>
             {
                 Condition(f, 1, "Qty", ">", "5");
@@ -106,13 +110,19 @@ namespace DBQuery.Tests
                 Condition(f, 2, "Name", "LIKE", "ol");
                 Modal.Get<CheckBoxX>(f, "cbxDescending").Checked = true;
                 SortBy(f, "Code");
-                Modal.Get<TabControl>(f, "TableControl2").SelectedIndex = 3;
+                TabControl tabs = Modal.Get<TabControl>(f, "TableControl2");
+                tabs.SelectedIndex = 3;
                 shown = f.DataSource.Copy();
+                tabs.SelectedIndex = 1;
+                tabs.SelectedIndex = 3;
+                DataGridView grid = Modal.Get<DataGridView>(f, "dataGridView1");
+                again = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Code"].Value.ToString()).ToList();
                 Modal.Handle(f, "button1_Click");
             });
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal("SELECT  * from `items#csv` \r\nWHERE\r\n\t [Qty] > '5'  OR  Name LIKE '%ol%'\r\nORDER BY\r\n\tCode DESC;", this.db.DataBaseSelection);
             Assert.Equal(new[] { "C3", "B2", "A1" }, Column(shown, "Code"));
+            Assert.Equal(new[] { "C3", "B2", "A1" }, again);
         }
 
         [Fact]
@@ -219,6 +229,21 @@ namespace DBQuery.Tests
             });
             Assert.Equal(new[] { "Name", "Code" }, sort);
             Assert.Equal(saved, restored);
+
+            printJob = Sources.Job(DataBaseType.TEXT, Sources.Csv());
+            this.Show(printJob, f =>
+            {
+                Condition(f, 1, "Name", "LIKE", "ol");
+                Modal.Handle(f, "button1_Click");
+            });
+            this.db.Save();
+            List<string> row = null;
+            this.Show(printJob, f =>
+            {
+                row = new List<string> { Modal.Get<ComboBox>(f, "cmbbxfield1").Text, Modal.Get<ComboBox>(f, "cmbbxoperator1").Text };
+                Modal.Handle(f, "Cancel_Click");
+            });
+            Assert.Equal(new[] { "Name", "LIKE" }, row);
         }
 
         [Fact]

@@ -98,6 +98,10 @@ namespace RaldaRo.DBaseQuery
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message, "Connection Error");
                 }
+                finally
+                {
+                    cn.Dispose();
+                }
             }
         }
             

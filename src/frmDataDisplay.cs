@@ -447,56 +447,64 @@ namespace RaldaRo.DBaseQuery
             cmbbxfield4.Items.Clear();
             arrFields.Clear();
 
-            // The first line is the header. An empty file makes ReadLine return null, and a
-            // repeated header name makes Columns.Add throw. Both exceptions reach the catch in
-            // StoreTableAndViewNames and are shown as a connection error.
-            String[] sTitle = objReader.ReadLine().Split(sDelimiters, StringSplitOptions.None);
-            if (!String.IsNullOrEmpty(sFirstCol))
+            try
             {
-                // GetFirstColName_Csv, when it returns a name, replaces whatever the file's first
-                // header cell holds.
-                sTitle[0] = sFirstCol;
-            }
+                // The first line is the header. An empty file makes ReadLine return null, and a
+                // repeated header name makes Columns.Add throw. Both exceptions close the reader
+                // and reach the catch in StoreTableAndViewNames, which shows a connection error.
+                String[] sTitle = objReader.ReadLine().Split(sDelimiters, StringSplitOptions.None);
+                if (!String.IsNullOrEmpty(sFirstCol))
+                {
+                    // GetFirstColName_Csv, when it returns a name, replaces whatever the file's first
+                    // header cell holds.
+                    sTitle[0] = sFirstCol;
+                }
 
-            for (int i=0;i < sTitle.Length;i++)
-            {
-                String s = sTitle[i];
-                csvTable.Columns.Add(s);
+                for (int i=0;i < sTitle.Length;i++)
+                {
+                    String s = sTitle[i];
+                    csvTable.Columns.Add(s);
 
-                lstFields.Items.Add(s);
-                lstFields1.Items.Add(s);
-                cmbbxfield1.Items.Add(s);
-                cmbbxfield2.Items.Add(s);
-                cmbbxfield3.Items.Add(s);
-                cmbbxfield4.Items.Add(s);
-                arrFields.Add(s);
-            }
+                    lstFields.Items.Add(s);
+                    lstFields1.Items.Add(s);
+                    cmbbxfield1.Items.Add(s);
+                    cmbbxfield2.Items.Add(s);
+                    cmbbxfield3.Items.Add(s);
+                    cmbbxfield4.Items.Add(s);
+                    arrFields.Add(s);
+                }
 
 
 
            
 
-            //Add Data
-            while (objReader.Peek() >= 0)        //Check if the End Of File Is Not Found
-            {
-                String[] strSplitted = objReader.ReadLine().Split(sDelimiters, StringSplitOptions.None);
-                DataRow dr = csvTable.NewRow();     //new instance of row is created
-                for (int i = 0; i < csvTable.Columns.Count; i++)
+                //Add Data
+                while (objReader.Peek() >= 0)        //Check if the End Of File Is Not Found
                 {
-                    // Short lines are padded with "" up to the header's column count. Cells beyond
-                    // it are ignored.
-                    if (i < strSplitted.Length)
+                    String[] strSplitted = objReader.ReadLine().Split(sDelimiters, StringSplitOptions.None);
+                    DataRow dr = csvTable.NewRow();     //new instance of row is created
+                    for (int i = 0; i < csvTable.Columns.Count; i++)
                     {
-                        dr[i] = strSplitted[i];
-                    }
-                    else
-                    {
-                        dr[i] = "";
-                    }
+                        // Short lines are padded with "" up to the header's column count. Cells beyond
+                        // it are ignored.
+                        if (i < strSplitted.Length)
+                        {
+                            dr[i] = strSplitted[i];
+                        }
+                        else
+                        {
+                            dr[i] = "";
+                        }
                    
+                    }
+                    csvTable.Rows.Add(dr);
                 }
-                csvTable.Rows.Add(dr);
             }
+            finally
+            {
+                objReader.Close();
+            }
+
             tblName = System.IO.Path.GetFileName(dbProperties.InitialCatalog);
             // For example, orders.csv becomes orders#csv, the same table name the NoSQL branch of
             // StoreTableAndViewNames builds.
@@ -506,7 +514,6 @@ namespace RaldaRo.DBaseQuery
             lstTables.Items.Add(tblName);
             arrTables.Clear();
             arrTables.Add(tblName);
-            objReader.Close();
 
             DataSource = csvTable;
         }
@@ -1097,11 +1104,12 @@ namespace RaldaRo.DBaseQuery
 
         private void button1_Click(object sender, EventArgs e)
         {
-            if (dbProperties.DataBaseFormat == DataBaseType.MSAccess)    //access will rename DBF file to select table
+            if (dbProperties.DataBaseFormat == DataBaseType.MSAccess && lstTables.SelectedItem != null)    //access will rename DBF file to select table
             {
                 FileInfo fi = new FileInfo(dbProperties.InitialCatalog);
-                // For Access, InitialCatalog is repointed to <folder>\<table>.DBF when that file
-                // exists. For example, table ITEMS gives C:\data\ITEMS.DBF.
+                // For Access with a table selected, InitialCatalog is repointed to
+                // <folder>\<table>.DBF when that file exists. For example, table ITEMS gives
+                // C:\data\ITEMS.DBF.
                 String sFilename = fi.DirectoryName + "\\" + lstTables.SelectedItem.ToString() + ".DBF";
                 if (File.Exists(sFilename))
                 {
@@ -1360,6 +1368,7 @@ namespace RaldaRo.DBaseQuery
                                     b, e.RowBounds.Location.X + 10,
                                     e.RowBounds.Location.Y + 4);
             }
+            b.Dispose();
         }
 
         private void Btn_SaveDBF_Click(object sender, EventArgs e)
@@ -1447,14 +1456,14 @@ namespace RaldaRo.DBaseQuery
             String sCreateNewDbfSql = "Create Table " + sExportDbfName + " (";
 
 
-            if (oriDatTable.Rows[0][0] == null)
+            if (oriDatTable.Rows.Count > 0 && oriDatTable.Rows[0][0] == null)
             {
                 oriDatTable.Rows[0][0] = "";
             }
 
             // Widths are counted in bytes of GlobalData.DefaultEncoding, not in characters. Under
             // UTF-8, "ab" is 2 and "é" is 2, so a column holding both gets char(2).
-            int iMaxLen = GlobalData.DefaultEncoding.GetBytes(oriDatTable.Rows[0][0].ToString()).Length;
+            int iMaxLen = oriDatTable.Rows.Count == 0 ? 0 : GlobalData.DefaultEncoding.GetBytes(oriDatTable.Rows[0][0].ToString()).Length;
 
             for (int iRow = 1; iRow < oriDatTable.Rows.Count; iRow++)
             {
@@ -1465,8 +1474,8 @@ namespace RaldaRo.DBaseQuery
                 iMaxLen = Math.Max(iMaxLen, GlobalData.DefaultEncoding.GetBytes(oriDatTable.Rows[iRow][0].ToString()).Length);
             }
 
-            // An all-empty column would measure 0, so it becomes char(1). Longer values are capped
-            // at char(255).
+            // An all-empty column, or any column when there are no rows, would measure 0, so it
+            // becomes char(1). Longer values are capped at char(255).
             if (iMaxLen == 0) iMaxLen = 1;
 
             if (iMaxLen > 255) iMaxLen = 255;
@@ -1479,12 +1488,12 @@ namespace RaldaRo.DBaseQuery
             for (int iCol = 1; iCol < oriDatTable.Columns.Count; iCol++)
             {
 
-                if (oriDatTable.Rows[0][iCol] == null)
+                if (oriDatTable.Rows.Count > 0 && oriDatTable.Rows[0][iCol] == null)
                 {
                     oriDatTable.Rows[0][iCol] = "";
                 }
 
-                iMaxLen = GlobalData.DefaultEncoding.GetBytes(oriDatTable.Rows[0][iCol].ToString()).Length;
+                iMaxLen = oriDatTable.Rows.Count == 0 ? 0 : GlobalData.DefaultEncoding.GetBytes(oriDatTable.Rows[0][iCol].ToString()).Length;
 
                 for (int iRow = 1; iRow < oriDatTable.Rows.Count; iRow++)
                 {
@@ -1571,6 +1580,8 @@ namespace RaldaRo.DBaseQuery
 
             //save dbf file,make title,and add data
 
+            StreamReader sr = null;
+            StreamWriter sw = null;
             try
             {
                 if (!bError)
@@ -1587,10 +1598,10 @@ namespace RaldaRo.DBaseQuery
 
                    // Only BaseStream is read and written, so the file passes through as raw bytes.
                    // The reader never decodes it as text.
-                   StreamReader sr = new StreamReader(sExportDbfPath + "\\" + sExportDbfName);
+                   sr = new StreamReader(sExportDbfPath + "\\" + sExportDbfName);
                    // The destination is truncated (append is false). The copy is written only when
                    // the create and insert steps set no error.
-                   StreamWriter sw = new StreamWriter(tempSaveFileDialog.FileName, false, encoding);
+                   sw = new StreamWriter(tempSaveFileDialog.FileName, false, encoding);
                    byte[] bt = new byte[20];
                    
                    //read flag
@@ -1691,6 +1702,11 @@ namespace RaldaRo.DBaseQuery
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (sr != null) sr.Dispose();
+                if (sw != null) sw.Dispose();
             }
         }
 

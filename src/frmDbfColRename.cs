@@ -31,8 +31,9 @@ namespace RaldaRo.DBaseQuery
                 if( Grid_Rename.Rows[e.RowIndex].Cells[e.ColumnIndex].Value== null)
                     return;
                 string sText = Grid_Rename.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
-                // Leading digits are stripped before any other character is removed.
-                while(sText.Length>0 && System.Text.RegularExpressions.Regex.IsMatch(sText.Substring(0, 1), "^[0-9]+$"))
+                // Leading digits, and any character the loop below would remove, are stripped
+                // until a letter or '_' leads.
+                while(sText.Length>0 && System.Text.RegularExpressions.Regex.IsMatch(sText.Substring(0, 1), "^[^a-zA-Z_]+$"))
                 {
                     sText = sText.Substring(1);
                 }
@@ -68,7 +69,7 @@ namespace RaldaRo.DBaseQuery
         private void Btn_OK_Click(object sender,System.EventArgs e)
         {
             // Check for duplication....
-            System.Collections.Hashtable htName = new System.Collections.Hashtable();
+            System.Collections.Hashtable htName = new System.Collections.Hashtable(StringComparer.OrdinalIgnoreCase);
             for (int i = 0; i < Grid_Rename.RowCount; i++)
             {
                 if (Grid_Rename.Rows[i].Cells[1].Value == null ||
@@ -77,8 +78,8 @@ namespace RaldaRo.DBaseQuery
                     System.Windows.Forms.MessageBox.Show("Error ! Invalid Column Name : Column " + (i + 1).ToString());
                     return;
                 }
-                // Keys are the cell value objects, so for strings the comparison is
-                // case-sensitive.
+                // dBase field names ignore case, so names that differ only in case are
+                // duplicates.
                 if (htName.ContainsKey(Grid_Rename.Rows[i].Cells[1].Value))
                 {
                     System.Windows.Forms.MessageBox.Show("Error ! Duplicate Column Name : " +

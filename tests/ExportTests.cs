@@ -54,6 +54,10 @@ namespace DBQuery.Tests
             });
             Assert.Equal(new[] { "CODE", "UNIT_PRICE" }, shown.Columns.Cast<DataColumn>().Select(c => c.ColumnName.ToUpper()));
             Assert.Equal(new[] { "A1|5", "B2|O'Hara" }, shown.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+
+            string empty = Path.Combine(Modal.TempFolder(), "empty.dbf");
+            Export("Code,Name\n", empty, Modal.File(empty));
+            Assert.Equal(0, BitConverter.ToInt32(File.ReadAllBytes(empty), 4));
         }
 
         [Fact]

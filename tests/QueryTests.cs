@@ -287,6 +287,9 @@ namespace DBQuery.Tests
             frmDataDisplay frm = this.Show(printJob, f => Modal.Handle(f, "BtnDisconnect_Click"));
             Assert.Equal(DialogResult.Abort, frm.DialogResult);
             Assert.Equal("", printJob.StandaloneDbSearchKey);
+
+            File.Delete(file);
+            Assert.Equal(DialogResult.OK, this.Show(printJob, f => Modal.Handle(f, "button1_Click")).DialogResult);
         }
 
         [Fact]
@@ -330,6 +333,18 @@ namespace DBQuery.Tests
             Assert.Equal(new[] { "Part", "Price", "Maker" }, fields);
             Assert.Equal(DialogResult.OK, picker.DialogResult);
             Assert.Equal("^F02", settings.selectField);
+
+            MySqlConnector.MySqlConnection.ClearAllPools();
+            for (int i = 0; i < 3; i++)
+            {
+                new SelectTableField(new dbProperty(MariaDb().Label)).Dispose();
+            }
+            using (var connection = new MySqlConnector.MySqlConnection("Server=" + Sources.Server + ";User ID=labels;Password=labels-pw;Pooling=false"))
+            {
+                connection.Open();
+                var sessions = new MySqlConnector.MySqlCommand("SELECT COUNT(*) FROM information_schema.PROCESSLIST WHERE USER = 'labels' AND ID <> CONNECTION_ID()", connection);
+                Assert.Equal(1L, sessions.ExecuteScalar());
+            }
         }
 
         [Fact]

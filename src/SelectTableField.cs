@@ -55,10 +55,9 @@ namespace RaldaRo.DBaseQuery
                 try
                 {
                     cn.Open();
-                    DataTable tbl = new System.Data.DataTable();
                     // Restrictions are catalog, schema, table name and table type. "TABLE" leaves
                     // out the rows of other types. Column 2 of each row holds the table name.
-                    tbl = cn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables,new object[]{null,null,null,"TABLE"});
+                    DataTable tbl = cn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables,new object[]{null,null,null,"TABLE"});
                     for (int i = 0; i < tbl.Rows.Count; i++)
                     {
                         arrTables.Add(tbl.Rows[i].ItemArray[2].ToString());

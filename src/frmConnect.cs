@@ -908,8 +908,6 @@ namespace RaldaRo.DBaseQuery
                 #endregion 檢查檔名是否有[]再轉換一次檔名 再開啟
 
                 this.txtTextname.Text = dialog.FileName;
-                Path.GetDirectoryName(this.txtTextname.Text);
-                Path.GetFileName(this.txtTextname.Text);
 
                 // The folder is taken from the final name, so after a bracket rename it is still
                 // the folder of the original file.
@@ -1027,7 +1025,6 @@ namespace RaldaRo.DBaseQuery
                 return;
             }
             this.Txt_Text_Src.Text = dialog.FileName;
-            Path.GetDirectoryName(dialog.FileName);
             this.Txt_Text_Dst.Text = dialog.FileName.Substring(0, dialog.FileName.Length - 4) + "_New" + Path.GetExtension(dialog.FileName);
         }
 

@@ -212,11 +212,11 @@ namespace RaldaRo.DBaseQuery
 
             if (OriData.Length > 1 && OriData.Substring(0, 1) == "'" && OriData.Substring(OriData.Length - 1, 1) == "'")
             {
-                return OriData = "'%" + OriData.Substring(1, OriData.Length - 2) + "%'";
+                return "'%" + OriData.Substring(1, OriData.Length - 2) + "%'";
             }
             else
             {
-                return OriData = "'%" + OriData + "%'";
+                return "'%" + OriData + "%'";
             }
         }
 
@@ -1590,9 +1590,9 @@ namespace RaldaRo.DBaseQuery
                    if (encoding == System.Text.Encoding.UTF8)
                    {
                        // The StreamWriter writes its encoding preamble on its first Flush, and
-                       // 1462 flushes after the header bytes are already in the stream. A BOM-less
-                       // UTF-8 instance keeps three preamble bytes out of the middle of the
-                       // header.
+                       // sw.Flush() below runs after the header bytes are already in the stream.
+                       // A BOM-less UTF-8 instance keeps three preamble bytes out of the middle of
+                       // the header.
                        encoding = new System.Text.UTF8Encoding(false);
                    }
 

@@ -234,7 +234,7 @@ namespace RaldaRo.DBaseQuery
         {
             WinAPI.SetDPIAware();
             System.Text.EncodingInfo[] cps = System.Text.Encoding.GetEncodings();
-            int indexnow = GlobalData.DefaultEncoding.CodePage;
+            int defaultCodePage = GlobalData.DefaultEncoding.CodePage;
             langsetDelimeter.SelectedIndex = 0;
             foreach (var item in cps)
             {
@@ -244,7 +244,7 @@ namespace RaldaRo.DBaseQuery
                 // selected.
                 langsetCodePage.Items.Add(new DevComponents.DotNetBar.ComboBoxItem(item.CodePage.ToString(),
                   string.Format("{0,5}", item.CodePage) + "  " + item.DisplayName));
-                if (item.CodePage == indexnow)
+                if (item.CodePage == defaultCodePage)
                 {
                     langsetCodePage.SelectedIndex = langsetCodePage.Items.Count - 1;
                 }

@@ -555,7 +555,7 @@ namespace RaldaRo.DBaseQuery
 
                         myConnection.Open();
 
-                        DataTable way = myConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
+                        DataTable tableTable = myConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
                         DataTable viewTable;
                         try
                         {
@@ -569,11 +569,11 @@ namespace RaldaRo.DBaseQuery
                         }
 
                         //Get File Node
-                        for (int i = 0; i < way.Rows.Count; i++)
+                        for (int i = 0; i < tableTable.Rows.Count; i++)
                         {
 
                             // get TableName
-                            arrTables.Add(way.Rows[i].ItemArray[2].ToString());
+                            arrTables.Add(tableTable.Rows[i].ItemArray[2].ToString());
 
                         }
                         try
@@ -1667,8 +1667,8 @@ namespace RaldaRo.DBaseQuery
                      // bytes, then the terminator consumes exactly iHeaderLen bytes. The reader
                      // therefore ends at the first record. With iHeaderLen 393 and 3 columns, 264
                      // bytes are skipped.
-                     long RecordLength = iHeaderLen - HeaderLen;
-                     for (long i = 0; i < RecordLength; i++)
+                     long ExtraHeaderLen = iHeaderLen - HeaderLen;
+                     for (long i = 0; i < ExtraHeaderLen; i++)
                      {
                          sr.BaseStream.Read(bt,0,1);
                      }
